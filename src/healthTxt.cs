@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class healthTxt : MonoBehaviour
+{
+    UnityEngine.UI.Text enerji;
+	// Use this for initialization
+	void Start ()
+    {
+        enerji = GetComponent<UnityEngine.UI.Text>();
+	}
+	
+	// Update is called once per frame
+    void Update()
+    {
+        // Shows playerHealth divided by 100; if playerHealth is an integer type the division
+        // truncates, so 250 displays as 2.
+        enerji.text = "" + movetarget.playerHealth/100;
+    }
+}
