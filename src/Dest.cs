@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.UI;
 /// <summary>
 /// Removes this object 0.5 s after its first collision.

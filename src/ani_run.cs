@@ -19,7 +19,7 @@ public class ani_run : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-	
+		animator = GameObject.FindWithTag("Player").GetComponent<Animator>();
 	}
 	
 	// Update is called once per frame
