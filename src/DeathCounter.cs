@@ -31,7 +31,7 @@ public class DeathCounter : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		uretimstop = 1;
+		uretimstop = 2;
 		deathCount = 0;
 		resultanim = result.GetComponent<Animator> ();
 		hareketlendir = true;

@@ -32,7 +32,7 @@ public class DeathCounterLVL10 : MonoBehaviour {
 	void Start () {
 		// timeScale outlives scene loads, so a level start resets it to normal speed.
 		Time.timeScale = 1f;
-		uretimstop = 1;
+		uretimstop = 2;
 		deathCount = 0;
 		resultanim = result.GetComponent<Animator> ();
 		hareketlendir = true;

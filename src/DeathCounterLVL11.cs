@@ -34,7 +34,7 @@ public class DeathCounterLVL11 : MonoBehaviour {
 		
 		Time.timeScale = 1f;
 		
-		uretimstop = 1;
+		uretimstop = 2;
 		deathCount = 0;
 		
 		resultanim = result.GetComponent<Animator> ();

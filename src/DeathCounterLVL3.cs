@@ -32,7 +32,7 @@ public class DeathCounterLVL3 : MonoBehaviour {
 		
 		Time.timeScale = 1f;
 		
-		uretimstop = 1;
+		uretimstop = 2;
 		deathCount = 0;
 		
 		resultanim = result.GetComponent<Animator> ();

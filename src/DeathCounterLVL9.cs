@@ -22,10 +22,10 @@ public class DeathCounterLVL9 : MonoBehaviour {
 	void Start() 
 	{
 		Time.timeScale = 1;
-		// The spawn step counter starts at 1, and each spawn adds one. Thresholds pair kill counts
+		// The spawn step counter starts at 2, and each spawn adds one. Thresholds pair kill counts
 		// with steps, e.g. kill 2 with step 2 and kill 32 with step 17, so each threshold fires
 		// once.
-		uretimstop = 1;
+		uretimstop = 2;
 		DeathCounterLVL9.deathCount = 0;
 
 		resultanim = result.GetComponent<Animator> ();
@@ -182,7 +182,7 @@ public class DeathCounterLVL9 : MonoBehaviour {
 			
 		}
 		
-		// Reached only after all 16 spawns, with uretimstop at 17.
+		// Reached only after all 15 spawns, with uretimstop at 17.
 		if (DeathCounterLVL9.deathCount == 32 && uretimstop == 17 ) {
 			InMobiAndroid.destroyBanner ();
 			resultanim.SetBool("Win", true);
