@@ -54,12 +54,13 @@ namespace UnityEngine
 
         public bool activeInScene { get { return activeSelf && !isPrefab && Engine.objects.Contains(this); } }
 
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : Component, new() { return (T)AddComponent(typeof(T)); }
+
+        public Component AddComponent(Type type)
         {
-            foreach (RequireComponent need in typeof(T).GetCustomAttributes<RequireComponent>())
-                if (GetComponent(need.type.Name) == null)
-                    Add((Component)Activator.CreateInstance(need.type));
-            T c = new T();
+            foreach (RequireComponent need in type.GetCustomAttributes<RequireComponent>())
+                if (GetComponent(need.type.Name) == null) AddComponent(need.type);
+            Component c = (Component)Activator.CreateInstance(type);
             Add(c);
             return c;
         }
@@ -89,6 +90,14 @@ namespace UnityEngine
             foreach (Component c in components)
                 if (c.GetType().Name == type) return c;
             return null;
+        }
+
+        public T[] GetComponents<T>() where T : Component
+        {
+            List<T> list = new List<T>();
+            foreach (Component c in components)
+                if (c is T) list.Add((T)c);
+            return list.ToArray();
         }
 
         public void SetActive(bool value) { activeSelf = value; }

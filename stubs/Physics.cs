@@ -1,7 +1,8 @@
 // Stand-in for Unity's physics, plainly: every Collider is a sphere around its transform,
-// Rigidbodies move by their velocity, rays find the nearest collider they enter, and colliders
-// that come to overlap get OnTriggerEnter or OnCollisionEnter. Camera casts through a fixed
-// field of view.
+// Rigidbodies move by their velocity and pass through each other, rays find the nearest collider
+// they enter and skip moving bodies (as on Unity's Ignore Raycast layer), and colliders that come
+// to overlap get OnTriggerEnter or OnCollisionEnter, a body one solid collider a step. Camera
+// casts through a fixed field of view.
 using System;
 using System.Collections.Generic;
 
@@ -41,12 +42,15 @@ namespace UnityEngine
             return list;
         }
 
+        static bool Moving(Collider c) { return c.rigidbody != null; }
+
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
         {
             hitInfo = new RaycastHit();
             float best = maxDistance;
             foreach (Collider c in Colliders())
             {
+                if (Moving(c)) continue;
                 Vector3 toCentre = c.transform.position - ray.origin;
                 float r2 = c.radius * c.radius;
                 float along = Vector3.Dot(toCentre, ray.direction);
@@ -77,10 +81,12 @@ namespace UnityEngine
             }
             List<Collider> list = Colliders();
             HashSet<(Collider, Collider)> now = new HashSet<(Collider, Collider)>();
+            HashSet<Collider> hit = new HashSet<Collider>();
             for (int i = 0; i < list.Count; i++)
                 for (int j = i + 1; j < list.Count; j++)
                 {
                     Collider a = list[i], b = list[j];
+                    if (Moving(a) && Moving(b)) continue;
                     if (Vector3.Distance(a.transform.position, b.transform.position) >= a.radius + b.radius) continue;
                     now.Add((a, b));
                     if (touching.Contains((a, b))) continue;
@@ -89,7 +95,7 @@ namespace UnityEngine
                         a.gameObject.SendMessage("OnTriggerEnter", b);
                         b.gameObject.SendMessage("OnTriggerEnter", a);
                     }
-                    else
+                    else if (hit.Add(Moving(a) ? a : b))
                     {
                         a.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = b.gameObject });
                         b.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = a.gameObject });
