@@ -51,12 +51,7 @@ namespace UnityEngine
         public static void Frame(Action input = null)
         {
             Time.time += Time.deltaTime;
-            foreach (MonoBehaviour b in Scripts())
-                if (!b.started && !destroyed.Contains(b.gameObject))
-                {
-                    b.started = true;
-                    b.Call("Start", null);
-                }
+            Starts();
             if (input != null) input();
             foreach (MonoBehaviour b in Scripts())
                 if (b.started) b.Call("FixedUpdate", null);
@@ -73,7 +68,22 @@ namespace UnityEngine
             }
             destroyed.Clear();
             Input.EndFrame();
-            Application.LoadPending();
+            // A scene loaded now starts at once, as it would before Unity draws it.
+            if (Application.pending != null)
+            {
+                Application.Load(Application.pending);
+                Starts();
+            }
+        }
+
+        static void Starts()
+        {
+            foreach (MonoBehaviour b in Scripts())
+                if (!b.started && !destroyed.Contains(b.gameObject))
+                {
+                    b.started = true;
+                    b.Call("Start", null);
+                }
         }
 
         internal static void Run(MonoBehaviour target, string method, Action call)

@@ -118,10 +118,5 @@ namespace UnityEngine
             loadedLevelName = name;
             builder(name);
         }
-
-        internal static void LoadPending()
-        {
-            if (pending != null) Load(pending);
-        }
     }
 }

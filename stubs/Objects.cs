@@ -167,7 +167,7 @@ namespace UnityEngine
         public T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
         public Component GetComponent(string type) { return gameObject.GetComponent(type); }
 
-        internal Component Copy() { return (Component)MemberwiseClone(); }
+        internal virtual Component Copy() { return (Component)MemberwiseClone(); }
     }
 
     public class Behaviour : Component

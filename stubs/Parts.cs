@@ -9,6 +9,13 @@ namespace UnityEngine
     {
         public SortedDictionary<string, object> parameters = new SortedDictionary<string, object>();
 
+        internal override Component Copy()
+        {
+            Animator copy = (Animator)base.Copy();
+            copy.parameters = new SortedDictionary<string, object>(parameters);
+            return copy;
+        }
+
         public void SetInteger(string name, int value) { parameters[name] = value; }
         public void SetBool(string name, bool value) { parameters[name] = value; }
 

@@ -1,7 +1,7 @@
 // Stand-in for Unity's physics, plainly: every Collider is a sphere around its transform,
 // Rigidbodies move by their velocity and pass through each other, rays find the nearest collider
 // they enter and skip moving bodies (as on Unity's Ignore Raycast layer), and colliders that come
-// to overlap get OnTriggerEnter or OnCollisionEnter, a body one solid collider a step. Camera
+// to overlap get OnTriggerEnter or OnCollisionEnter; a body stops at the first solid one. Camera
 // casts through a fixed field of view.
 using System;
 using System.Collections.Generic;
@@ -97,6 +97,8 @@ namespace UnityEngine
                     }
                     else if (hit.Add(Moving(a) ? a : b))
                     {
+                        // A body stops at the solid collider it hits.
+                        if (Moving(a) || Moving(b)) (Moving(a) ? a : b).rigidbody.velocity = new Vector3(0, 0, 0);
                         a.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = b.gameObject });
                         b.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = a.gameObject });
                     }
