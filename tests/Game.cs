@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -33,4 +34,34 @@ public static class Game
 
     public static GameObject Find(string name) { return GameObject.Find(name); }
     public static Animator Anim(string name) { return Find(name).GetComponent<Animator>(); }
+    public static int Coins { get { return PlayerPrefs.GetInt("genelmoney"); } }
+
+    public static float Yaw(string name)
+    {
+        Vector3 f = Find(name).transform.forward;
+        return (float)(Math.Atan2(f.x, f.z) * 180 / Math.PI);
+    }
+
+    // From the menu into Level_N with the character of that model, bought where it must be.
+    public static void Enter(string model, int level)
+    {
+        PlayerPrefs.SetInt("genelmoney", 10000);
+        Run("send Menu playintro", "send " + model + " OnMouseDown", "send Menu buy", "send Menu select");
+        PlayerPrefs.SetInt("genelmoney", 100);
+        Run("send Missions Mission" + level);
+    }
+
+    // Taps the zombie, a shot at a time, until it is gone.
+    public static void Kill(string name)
+    {
+        GameObject z = Find(name);
+        health h = z.GetComponent<health>();
+        for (int shots = 0; shots < 20 && Engine.objects.Contains(z); shots++)
+        {
+            int before = h.enemyHealth;
+            Run("tap " + name);
+            for (int i = 0; i < 40 && h.enemyHealth == before && Engine.objects.Contains(z); i++) Run("wait 0.05");
+        }
+        Assert.DoesNotContain(z, Engine.objects);
+    }
 }
