@@ -94,6 +94,7 @@ public class LevelTests
     public void AZombieAtZeroHealthDiesCountsEverywhereAndPays()
     {
         Game.Enter("Sisman", 1);
+        DeathCounter.onay = 1;
         Game.Kill("Zombi2");
         Assert.Equal(1, DeathCounter.deathCount);
         Assert.Equal(1, DeathCounterLVL12.deathCount);
@@ -114,27 +115,34 @@ public class LevelTests
         Assert.NotNull(Game.Find("Zombi2"));
     }
 
-    [Fact]
-    public void WavesSpawnAtEvenKillsAndTheLevelIsWon()
+    // One level for each kill counter, and Level_13, the first that counts on another's.
+    [Theory]
+    [InlineData(1, 18)]
+    [InlineData(2, 24)]
+    [InlineData(3, 24)]
+    [InlineData(4, 24)]
+    [InlineData(5, 32)]
+    [InlineData(6, 32)]
+    [InlineData(7, 32)]
+    [InlineData(8, 32)]
+    [InlineData(9, 32)]
+    [InlineData(10, 32)]
+    [InlineData(11, 32)]
+    [InlineData(12, 32)]
+    [InlineData(13, 32)]
+    public void WavesSpawnAtEvenKillsAndTheLevelIsWon(int level, int win)
     {
-        Game.Enter("Kasli", 1);
-        Game.Kill("Zombi2");
-        Game.Run("wait 0.1");
-        Assert.Null(Game.Find("dusman2(Clone)"));
-        Game.Kill("Zombi3");
-        Game.Run("wait 0.1");
-        Assert.NotNull(Game.Find("dusman2(Clone)"));
-        Game.Kill("Zombi1");
-        for (int i = 4; i <= 10; i++) Game.Kill("Zombi" + i);
-        foreach (string kind in new[] { "dusman2", "dusman2", "dusman3", "dusman3", "dusman3", "dusman4", "dusman4", "dusman4" })
+        Game.Enter("Kasli", level);
+        for (int kills = 1; kills <= win; kills++)
         {
             Assert.False(Game.Anim("Result").GetBool("Win"));
-            Game.Kill(kind + "(Clone)");
+            Game.Kill(Engine.objects.Find(go => go.GetComponent<health>() != null).name);
             Game.Run("wait 0.1");
+            if (kills <= 2) Assert.Equal(kills == 2, Game.Find("dusman2(Clone)") != null);
         }
-        Assert.Equal(18, DeathCounter.deathCount);
         Assert.True(Game.Anim("Result").GetBool("Win"));
         Assert.True(InMobiAndroid.bannerDestroyed);
+        Assert.Null(Engine.objects.Find(go => go.GetComponent<health>() != null));
     }
 
     [Fact]
@@ -179,6 +187,7 @@ public class LevelTests
         Game.Run("wait 0.1");
         Assert.Equal("130", Game.Find("healthTxt").GetComponent<Text>().text);
         Assert.Equal("0", Game.Find("paraText").GetComponent<Text>().text);
+        DeathCounter.onay = 1;
         Game.Kill("Zombi2");
         Game.Run("wait 0.1");
         Assert.Equal("2", Game.Find("paraText").GetComponent<Text>().text);
@@ -228,6 +237,7 @@ public class LevelTests
     public void ReplayRestartsTheLevelAndMenuLeavesIt()
     {
         Game.Enter("Sisman", 3);
+        DeathCounterLVL3.onay = 1;
         Game.Kill("Zombi2");
         Game.Run("send Result Replay");
         Assert.Equal("Level_3", Application.loadedLevelName);
