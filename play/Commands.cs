@@ -53,7 +53,7 @@ public static class Commands
         }
         if (verb == "key" && words.Length == 2)
         {
-            Press(string.Join(" ", words, 1, words.Length - 1).ToLower());
+            Press(words[1].ToLower());
             return "";
         }
         if (verb == "tap" && words.Length == 3)

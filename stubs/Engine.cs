@@ -92,6 +92,8 @@ namespace UnityEngine
             catch (TargetInvocationException e)
             {
                 string line = target.GetType().Name + "." + method + ": " + e.InnerException.GetType().Name + ": " + e.InnerException.Message;
+                // Each error is said once, not on every frame that repeats it.
+                if (errors.Contains(line)) return;
                 errors.Add(line);
                 Console.Error.WriteLine(line);
             }

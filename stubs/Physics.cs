@@ -95,10 +95,12 @@ namespace UnityEngine
                         a.gameObject.SendMessage("OnTriggerEnter", b);
                         b.gameObject.SendMessage("OnTriggerEnter", a);
                     }
-                    else if (hit.Add(Moving(a) ? a : b))
+                    else
                     {
-                        // A body stops at the solid collider it hits.
-                        if (Moving(a) || Moving(b)) (Moving(a) ? a : b).rigidbody.velocity = new Vector3(0, 0, 0);
+                        // A body stops at the first solid collider it hits.
+                        Collider body = Moving(a) ? a : Moving(b) ? b : null;
+                        if (body != null && !hit.Add(body)) continue;
+                        if (body != null) body.rigidbody.velocity = new Vector3(0, 0, 0);
                         a.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = b.gameObject });
                         b.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = a.gameObject });
                     }
