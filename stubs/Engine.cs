@@ -22,14 +22,19 @@ namespace UnityEngine
             public float time;
         }
 
+        internal static void DropScene()
+        {
+            objects.Clear();
+            invokes.Clear();
+            Physics.touching.Clear();
+        }
+
         // Drops the scene and the host's own state, for a fresh start.
         public static void Clear()
         {
-            objects.Clear();
+            DropScene();
             destroyed.Clear();
-            invokes.Clear();
             errors.Clear();
-            Physics.touching.Clear();
             Time.time = 0;
             Input.held.Clear();
             Input.EndFrame();

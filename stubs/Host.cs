@@ -112,9 +112,7 @@ namespace UnityEngine
                 Console.Error.WriteLine(Engine.errors[Engine.errors.Count - 1]);
                 return;
             }
-            Engine.objects.Clear();
-            Engine.invokes.Clear();
-            Physics.touching.Clear();
+            Engine.DropScene();
             loadedLevelName = name;
             builder(name);
         }

@@ -39,7 +39,6 @@ namespace UnityEngine
     {
         public string tag = "Untagged";
         public bool activeSelf = true;
-        public bool isPrefab;
         internal List<Component> components = new List<Component>();
 
         public GameObject(string name) : this(name, false) { }
@@ -47,12 +46,11 @@ namespace UnityEngine
         public GameObject(string name, bool prefab)
         {
             this.name = name;
-            isPrefab = prefab;
             AddComponent<Transform>();
             if (!prefab) Engine.objects.Add(this);
         }
 
-        public bool activeInScene { get { return activeSelf && !isPrefab && Engine.objects.Contains(this); } }
+        public bool activeInScene { get { return activeSelf && Engine.objects.Contains(this); } }
 
         public T AddComponent<T>() where T : Component, new() { return (T)AddComponent(typeof(T)); }
 
