@@ -96,12 +96,16 @@ namespace UnityEngine
             try { call(); }
             catch (TargetInvocationException e)
             {
-                string line = target.GetType().Name + "." + method + ": " + e.InnerException.GetType().Name + ": " + e.InnerException.Message;
-                // Each error is said once, not on every frame that repeats it.
-                if (errors.Contains(line)) return;
-                errors.Add(line);
-                Console.Error.WriteLine(line);
+                Log(target.GetType().Name + "." + method + ": " + e.InnerException.GetType().Name + ": " + e.InnerException.Message);
             }
+        }
+
+        // Each error is said once, not on every frame that repeats it.
+        internal static void Log(string line)
+        {
+            if (errors.Contains(line)) return;
+            errors.Add(line);
+            Console.Error.WriteLine(line);
         }
     }
 }

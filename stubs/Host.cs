@@ -108,8 +108,7 @@ namespace UnityEngine
             pending = null;
             if (Array.IndexOf(levels, name) < 0)
             {
-                Engine.errors.Add("Scene '" + name + "' is not in the build.");
-                Console.Error.WriteLine(Engine.errors[Engine.errors.Count - 1]);
+                Engine.Log("Scene '" + name + "' is not in the build.");
                 return;
             }
             Engine.DropScene();
