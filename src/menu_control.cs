@@ -591,9 +591,9 @@ public class menu_control : MonoBehaviour
                  // The character colliders are set before the purchase is recorded. Of the five,
                  // only one is left enabled.
                  kaslikarakter.collider.enabled=false;
-                 kizkarakter.collider.enabled=true;
+                 kizkarakter.collider.enabled=false;
                  sismankarakter.collider.enabled=false;
-                 kadinkarakter.collider.enabled=false;
+                 kadinkarakter.collider.enabled=true;
                  genckarakter.collider.enabled=false;
 					Secim.kaldir = 1;
 					animmenusu.SetBool("Canvas_sec", true);

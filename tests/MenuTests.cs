@@ -83,6 +83,7 @@ public class MenuTests
         Assert.Equal(1, PlayerPrefs.GetInt(key));
         Assert.Equal(saved, PlayerPrefs.GetInt("karaktersecim"));
         Assert.True(Game.Anim("animmenu").GetBool("Canvas_sec"));
+        Assert.True(Game.Find(model).collider.enabled);
         Game.Run("key escape");
         Assert.True(Game.Anim("animmenu").GetBool("Canvas_sec"));
     }
