@@ -63,7 +63,7 @@ public static class Commands
                 !float.TryParse(words[2], NumberStyles.Float, CultureInfo.InvariantCulture, out y))
                 return "tap: give X Y as numbers, or an object";
             Input.mousePosition = new Vector3(x, y, 0);
-            Press("mouse 1");
+            Press("mouse 0");
             return "";
         }
         if (words.Length < 2 || (verb != "send" && verb != "tap" && verb != "show") || (verb == "send") != (words.Length == 3))
@@ -78,7 +78,7 @@ public static class Commands
             Vector3 point = Camera.main.WorldToScreenPoint(go.transform.position);
             if (point.z <= 0) return words[1] + " is behind the camera";
             Input.mousePosition = point;
-            Press("mouse 1");
+            Press("mouse 0");
             return "";
         }
         string message = words[2];

@@ -48,8 +48,8 @@ public class DeathCounter : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		// Exact match, so this fires only if deathCount lands on birinci; onay keeps it to once.
-		if (deathCount == birinci && onay == 0) {
+		// Fires once deathCount reaches or passes birinci; onay keeps it to once.
+		if (deathCount >= birinci && onay == 0) {
 			movetarget.kombouret = true;
 			onay = 1;
 		}
@@ -88,48 +88,49 @@ public class DeathCounter : MonoBehaviour {
 
 	
 
-		// Each check expects uretimstop equal to deathCount/2 + 1, e.g. 6 kills with 4.
-		if (deathCount == 2 && uretimstop == 2) {
+		// Each check pairs a kill count, reached or passed, with uretimstop at count/2 + 1,
+		// e.g. 6 kills with 4.
+		if (deathCount >= 2 && uretimstop == 2) {
 			SpawnManager.birinci = false;
 			SpawnManager.ikinci = true;
 			dusmanuret = true;
 		}
 
-		if (deathCount == 4 && uretimstop == 3) {
+		if (deathCount >= 4 && uretimstop == 3) {
 			dusmanuret = true;
 		}
 
 
-		if (deathCount == 6 && harekethazir == 0 && uretimstop == 4) {
+		if (deathCount >= 6 && harekethazir == 0 && uretimstop == 4) {
 			movetarget.varisno = 2;
 			hareketlendir = true;
 			dusmanuret2 = true;
 		}
 
-		if (deathCount == 8 && uretimstop == 5) {
+		if (deathCount >= 8 && uretimstop == 5) {
 			dusmanuret2 = true;
 		}
 
-		if (deathCount == 10 && uretimstop == 6) {
+		if (deathCount >= 10 && uretimstop == 6) {
 			dusmanuret2 = true;
 		}
 
-		if (deathCount == 12 && harekethazir == 0 && uretimstop == 7) {
+		if (deathCount >= 12 && harekethazir == 0 && uretimstop == 7) {
 			movetarget.varisno = 3;
 			hareketlendir = true;
 			dusmanuret3 = true;
 		}
 
-		if (deathCount == 14 && uretimstop == 8) {
+		if (deathCount >= 14 && uretimstop == 8) {
 			dusmanuret3 = true;
 		}
 
-	    if (deathCount == 16 && uretimstop == 9) {
+	    if (deathCount >= 16 && uretimstop == 9) {
 			dusmanuret3 = true;
 		}
 
 		// Nothing raises uretimstop here, so once reached this runs every frame.
-		if (deathCount == 18 && uretimstop == 10) {
+		if (deathCount >= 18 && uretimstop == 10) {
 			InMobiAndroid.destroyBanner ();
 				resultanim.SetBool ("Win", true);
 		}

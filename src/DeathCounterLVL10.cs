@@ -49,8 +49,8 @@ public class DeathCounterLVL10 : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		
-		// Exact match, once per scene via onay; if deathCount skips past birinci it never fires.
-		if (deathCount == birinci && onay == 0) {
+		// Fires once deathCount reaches or passes birinci, once per scene via onay.
+		if (deathCount >= birinci && onay == 0) {
 			movetarget.kombouret = true;
 			onay = 1;
 		}
@@ -98,77 +98,77 @@ public class DeathCounterLVL10 : MonoBehaviour {
 		
 		// Triggers run two kills apart with uretimstop equal to deathCount/2 + 1, e.g. 24 kills
 		// with 13.
-		if (deathCount == 2 && harekethazir == 0 && uretimstop == 2) {
+		if (deathCount >= 2 && harekethazir == 0 && uretimstop == 2) {
 			SpawnManager.birinci = false;
 			SpawnManager.ikinci = true;
 			dusmanuret = true;
 		}
 		
-		if (deathCount == 4 && uretimstop == 3) {
+		if (deathCount >= 4 && uretimstop == 3) {
 			dusmanuret = true;
 		}
 
-		if (deathCount == 6 && uretimstop == 4) {
+		if (deathCount >= 6 && uretimstop == 4) {
 			dusmanuret = true;
 		}
 		
-		if (deathCount == 8 && harekethazir == 0 && uretimstop == 5) {
+		if (deathCount >= 8 && harekethazir == 0 && uretimstop == 5) {
 			movetarget.varisno = 2;
 			hareketlendir = true;
 			dusmanuret2 = true;
 		}
 		
-		if (deathCount == 10 && uretimstop == 6) {
+		if (deathCount >= 10 && uretimstop == 6) {
 			dusmanuret2 = true;
 		}
 		
-		if (deathCount == 12 && uretimstop == 7) {
+		if (deathCount >= 12 && uretimstop == 7) {
 			dusmanuret2 = true;
 		}
 
-		if (deathCount == 14 && uretimstop == 8) {
+		if (deathCount >= 14 && uretimstop == 8) {
 			dusmanuret2 = true;
 		}
 		
-		if (deathCount == 16 && harekethazir == 0 && uretimstop == 9) {
+		if (deathCount >= 16 && harekethazir == 0 && uretimstop == 9) {
 			movetarget.varisno = 3;
 			hareketlendir = true;
 			dusmanuret3 = true;
 		}
 		
-		if (deathCount == 18 && uretimstop == 10) {
+		if (deathCount >= 18 && uretimstop == 10) {
 			dusmanuret3 = true;
 		}
 		
-		if (deathCount == 20 && uretimstop == 11) {
+		if (deathCount >= 20 && uretimstop == 11) {
 			dusmanuret3 = true;
 		}
 
-		if (deathCount == 22 && uretimstop == 12) {
+		if (deathCount >= 22 && uretimstop == 12) {
 			dusmanuret3 = true;
 		}
 
 		// The fourth movement leg and the dusman5 wave start together.
-		if (deathCount == 24 && harekethazir == 0 && uretimstop == 13) {
+		if (deathCount >= 24 && harekethazir == 0 && uretimstop == 13) {
 			movetarget.varisno = 4;
 			hareketlendir = true;
 			dusmanuret4 = true;
 		}
 
-		if (deathCount == 26 && uretimstop == 14) {
+		if (deathCount >= 26 && uretimstop == 14) {
 			dusmanuret4 = true;
 		}
 
-		if (deathCount == 28 && uretimstop == 15) {
+		if (deathCount >= 28 && uretimstop == 15) {
 			dusmanuret4 = true;
 		}
 
-		if (deathCount == 30 && uretimstop == 16) {
+		if (deathCount >= 30 && uretimstop == 16) {
 			dusmanuret4 = true;
 		}
 
 		// Win at 32 kills; uretimstop stays 17, so this repeats every frame after.
-		if (deathCount == 32 && uretimstop == 17) {
+		if (deathCount >= 32 && uretimstop == 17) {
 				InMobiAndroid.destroyBanner ();
 				resultanim.SetBool ("Win", true);
 		}

@@ -53,8 +53,8 @@ public class DeathCounterLVL3 : MonoBehaviour {
 	}
 		void Update () {
 		
-		// onay keeps the combo to one trigger while deathCount stays at birinci.
-		if (deathCount == birinci && onay == 0) {
+		// onay keeps the combo to one trigger while deathCount is at or past birinci.
+		if (deathCount >= birinci && onay == 0) {
 			
 			movetarget.kombouret = true;
 			onay = 1;
@@ -112,7 +112,7 @@ public class DeathCounterLVL3 : MonoBehaviour {
 		
 		// Each step needs uretimstop equal to deathCount / 2 + 1, e.g. 5 at 8 kills, so the steps
 		// run once each, in order.
-		if (deathCount == 2 && harekethazir == 0 && uretimstop == 2){
+		if (deathCount >= 2 && harekethazir == 0 && uretimstop == 2){
 			
 			SpawnManager.birinci = false;
 			SpawnManager.ikinci = true;
@@ -120,20 +120,20 @@ public class DeathCounterLVL3 : MonoBehaviour {
 			
 			}
 		
-		if (deathCount == 4 && uretimstop == 3){
+		if (deathCount >= 4 && uretimstop == 3){
 			
 			dusmanuret = true;
 			
 		}
 		
-		if (deathCount == 6 && uretimstop == 4){
+		if (deathCount >= 6 && uretimstop == 4){
 			
 			dusmanuret = true;
 			
 		}
 		
 		// Moves also need harekethazir at 0, which the later-wave spawns reset.
-		if (deathCount == 8 && harekethazir == 0 && uretimstop == 5){
+		if (deathCount >= 8 && harekethazir == 0 && uretimstop == 5){
 			
 			movetarget.varisno = 2;
 			hareketlendir = true;
@@ -141,25 +141,25 @@ public class DeathCounterLVL3 : MonoBehaviour {
 			
 			}
 		
-		if (deathCount == 10 && uretimstop == 6){
+		if (deathCount >= 10 && uretimstop == 6){
 			
 			dusmanuret2 = true;
 			
 		}
 		
-		if (deathCount == 12 && uretimstop == 7){
+		if (deathCount >= 12 && uretimstop == 7){
 			
 			dusmanuret2 = true;
 			
 		}
 		
-		if (deathCount == 14 && uretimstop == 8){
+		if (deathCount >= 14 && uretimstop == 8){
 			
 			dusmanuret2 = true;
 			
 		}
 		
-		if (deathCount == 16 && harekethazir == 0 && uretimstop == 9){
+		if (deathCount >= 16 && harekethazir == 0 && uretimstop == 9){
 			
 			movetarget.varisno = 3;
 			hareketlendir = true;
@@ -167,25 +167,25 @@ public class DeathCounterLVL3 : MonoBehaviour {
 			
 			}
 		
-		if (deathCount == 18 && uretimstop == 10){
+		if (deathCount >= 18 && uretimstop == 10){
 			
 			dusmanuret3 = true;
 			
 		}
 		
-		if (deathCount == 20 && uretimstop == 11){
+		if (deathCount >= 20 && uretimstop == 11){
 			
 			dusmanuret3 = true;
 			
 		}
 		
-		if (deathCount == 22 && uretimstop == 12){
+		if (deathCount >= 22 && uretimstop == 12){
 			
 			dusmanuret3 = true;
 			
 		}
 		
-		if (deathCount == 24 && uretimstop == 13){
+		if (deathCount >= 24 && uretimstop == 13){
 			
 			InMobiAndroid.destroyBanner();
 			resultanim.SetBool("Win",true);

@@ -45,8 +45,8 @@ public class DeathCounterLVL8 : MonoBehaviour {
 	
 	void Update() 
 	{
-		// onay stops the bonus from firing again while deathCount stays on birinci.
-		if (deathCount == birinci && onay == 0) {
+		// onay stops the bonus from firing again while deathCount is at or past birinci.
+		if (deathCount >= birinci && onay == 0) {
 			movetarget.kombouret = true;
 			onay = 1;
 		}
@@ -93,7 +93,7 @@ public class DeathCounterLVL8 : MonoBehaviour {
 
 		// Kills 2, 4 and 6 spawn dusman2. Each later block of four thresholds first moves the
 		// target (varisno), then spawns the next enemy type.
-		if (DeathCounterLVL8.deathCount == 2 && harekethazir == 0 && uretimstop == 2)
+		if (DeathCounterLVL8.deathCount >= 2 && harekethazir == 0 && uretimstop == 2)
 		{
 			SpawnManager.birinci = false;
 			SpawnManager.ikinci = true;
@@ -101,40 +101,40 @@ public class DeathCounterLVL8 : MonoBehaviour {
 			dusmanuret = true;
 
 		}
-		if (DeathCounterLVL8.deathCount == 4 && uretimstop == 3) {
+		if (DeathCounterLVL8.deathCount >= 4 && uretimstop == 3) {
 			
 			dusmanuret = true;
 		}
-		if (DeathCounterLVL8.deathCount == 6 && uretimstop == 4) {
+		if (DeathCounterLVL8.deathCount >= 6 && uretimstop == 4) {
 			
 			dusmanuret = true;
 			
 		}
 		
 		
-		if (DeathCounterLVL8.deathCount == 8 && harekethazir == 0 && uretimstop == 5) {
+		if (DeathCounterLVL8.deathCount >= 8 && harekethazir == 0 && uretimstop == 5) {
 			movetarget.varisno = 2;
 			hareketlendir = true;
 			dusmanuret2 = true;
 		}
 
 
-		if (DeathCounterLVL8.deathCount == 10 && uretimstop == 6)
+		if (DeathCounterLVL8.deathCount >= 10 && uretimstop == 6)
 		{
 			dusmanuret2 = true;
 		
 		}
-		if (DeathCounterLVL8.deathCount == 12 && uretimstop == 7) {
+		if (DeathCounterLVL8.deathCount >= 12 && uretimstop == 7) {
 			
 			dusmanuret2 = true;
 		}
-		if (DeathCounterLVL8.deathCount == 14 && uretimstop == 8) {
+		if (DeathCounterLVL8.deathCount >= 14 && uretimstop == 8) {
 			
 			dusmanuret2 = true;
 			
 		}
 
-		if (DeathCounterLVL8.deathCount == 16 && harekethazir == 0 && uretimstop == 9) {
+		if (DeathCounterLVL8.deathCount >= 16 && harekethazir == 0 && uretimstop == 9) {
 			movetarget.varisno = 3;
 			hareketlendir = true;
 			dusmanuret3 = true;
@@ -142,23 +142,23 @@ public class DeathCounterLVL8 : MonoBehaviour {
 
 		
 		
-		if (DeathCounterLVL8.deathCount == 18 && uretimstop == 10)
+		if (DeathCounterLVL8.deathCount >= 18 && uretimstop == 10)
 		{
 			
 			dusmanuret3 = true;
 			
 		}
-		if (DeathCounterLVL8.deathCount == 20 && uretimstop == 11) {
+		if (DeathCounterLVL8.deathCount >= 20 && uretimstop == 11) {
 			
 			dusmanuret3 = true;
 		}
-		if (DeathCounterLVL8.deathCount == 22 && uretimstop == 12) {
+		if (DeathCounterLVL8.deathCount >= 22 && uretimstop == 12) {
 			
 			dusmanuret3 = true;
 			
 		}
 		
-		if (DeathCounterLVL8.deathCount == 24 && harekethazir == 0 && uretimstop == 13) {
+		if (DeathCounterLVL8.deathCount >= 24 && harekethazir == 0 && uretimstop == 13) {
 			movetarget.varisno = 4;
 			hareketlendir = true;
 			dusmanuret4 = true;
@@ -166,24 +166,24 @@ public class DeathCounterLVL8 : MonoBehaviour {
 
 		
 		
-		if (DeathCounterLVL8.deathCount == 26 && uretimstop == 14)
+		if (DeathCounterLVL8.deathCount >= 26 && uretimstop == 14)
 		{
 			
 			dusmanuret4 = true;
 			
 		}
-		if (DeathCounterLVL8.deathCount == 28 && uretimstop == 15) {
+		if (DeathCounterLVL8.deathCount >= 28 && uretimstop == 15) {
 			
 			dusmanuret4 = true;
 		}
-		if (DeathCounterLVL8.deathCount == 30 && uretimstop == 16) {
+		if (DeathCounterLVL8.deathCount >= 30 && uretimstop == 16) {
 			
 			dusmanuret4 = true;
 			
 		}
 		
 			// Reached only after all 15 spawns, with uretimstop at 17.
-			if (DeathCounterLVL8.deathCount == 32 && uretimstop == 17 ) {
+			if (DeathCounterLVL8.deathCount >= 32 && uretimstop == 17 ) {
 			InMobiAndroid.destroyBanner ();
 			resultanim.SetBool("Win", true);
 		}

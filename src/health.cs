@@ -14,10 +14,9 @@ public class health : MonoBehaviour
 	public float speedBullet = 20;
 	
 	/// <summary>
-	/// This is static, so one value is shared by every enemy. The first enemy whose Update sees it
-	/// true loses 1 health and clears it, so only that one enemy takes the hit.
+	/// Each enemy has its own flag: the enemy whose flag is set loses 1 health and clears it.
 	/// </summary>
-	public static bool enerjidusur;
+	public bool enerjidusur;
 	/// <summary>
 	/// This is static and shared by all enemies. While it is true, no enemy's ray damages the
 	/// player, but cooldown and firing still run.
@@ -799,9 +798,10 @@ public class health : MonoBehaviour
 		
 		
 		// This case is reached only when the counter is negative or 33 and above. Nothing is
-		// incremented and the object is not destroyed.
+		// incremented, but the object is still removed.
 		default:
 		print ("Incorrect intelligence level.");
+		Destroy (gameObject);
 		break;
 		}
 	}

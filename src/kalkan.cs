@@ -4,6 +4,7 @@ public class kalkan : MonoBehaviour
 {
     public ParticleSystem guard;
     public AudioClip guardsound;
+    static kalkan sonkalkan;
     void Start()
     {
         guard.enableEmission = false;
@@ -23,15 +24,17 @@ public class kalkan : MonoBehaviour
             guard.enableEmission = true;
             guard.Play();
             health.guardaktif = true;
-            // GuardDur runs 15 seconds later; a second pickup within that window schedules another
-            // call, so the first timer can end the shield early.
+            // GuardDur runs 15 seconds after the last pickup: this one's earlier timer is dropped,
+            // and another pickup's timer no longer clears the flag.
+            sonkalkan = this;
+            CancelInvoke("GuardDur");
             Invoke("GuardDur", 15f);
             this.audio.PlayOneShot(guardsound, 0.7f);
         }
     }
     void GuardDur()
     {
-        health.guardaktif = false;
+        if (sonkalkan == this) health.guardaktif = false;
         guard.enableEmission = false;
         guard.Stop();
     }

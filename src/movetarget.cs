@@ -80,6 +80,7 @@ public class movetarget : MonoBehaviour
 
 	private Ray ray;
 	private RaycastHit hit;
+	private int sonkan;
 
 
 	/// <summary>
@@ -273,16 +274,15 @@ public class movetarget : MonoBehaviour
 
 		if (dur)
 		{
-			// Rotation.x and .z are quaternion parts, not angles, yet are passed as Euler angles
-			// here.
-			player.transform.localRotation = Quaternion.Euler(player.transform.rotation.x ,-91 , player.transform.rotation.z );
+			player.transform.localRotation = Quaternion.Euler(player.transform.eulerAngles.x ,-91 , player.transform.eulerAngles.z );
 				}
 			
 			
-	// Flashes blood only when health lands exactly on a multiple of 500 from 9500 down to 1000;
+	// Flashes blood once when health lands exactly on a multiple of 500 from 9500 down to 1000;
 	// damage in other steps can skip these values.
-	if (playerHealth == 9500 || playerHealth == 9000 || playerHealth == 8500 || playerHealth == 8000 || playerHealth == 7500 || playerHealth == 7000 || playerHealth == 6500 || playerHealth == 6000 || playerHealth ==5500 || playerHealth== 5000 ||playerHealth == 4500 || playerHealth == 4000 || playerHealth== 3500 || playerHealth == 3000|| playerHealth ==2500|| playerHealth == 2000|| playerHealth == 1500|| playerHealth == 1000)
+	if (playerHealth != sonkan && (playerHealth == 9500 || playerHealth == 9000 || playerHealth == 8500 || playerHealth == 8000 || playerHealth == 7500 || playerHealth == 7000 || playerHealth == 6500 || playerHealth == 6000 || playerHealth ==5500 || playerHealth== 5000 ||playerHealth == 4500 || playerHealth == 4000 || playerHealth== 3500 || playerHealth == 3000|| playerHealth ==2500|| playerHealth == 2000|| playerHealth == 1500|| playerHealth == 1000))
 				{
+					sonkan = playerHealth;
 					blood.SetActive (true);
 					anim.SetInteger("stateID",2);
 					Invoke ("BloodStop" , 0.3F);
@@ -305,12 +305,12 @@ public class movetarget : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Fires on Mouse1 down: plays the shoot animation, raycasts up to 400 units and spawns a ball,
-	/// a bullet and an effect at the hit.
+	/// Fires on Mouse0 down, as a touch is reported: plays the shoot animation, raycasts up to 400
+	/// units and spawns a ball, a bullet and an effect at the hit.
 	/// </summary>
 	void Selection()
 	{
-		if (Input.GetKeyDown(KeyCode.Mouse1))
+		if (Input.GetKeyDown(KeyCode.Mouse0))
 		{
 			anim.SetInteger("stateID",2);
 			sescal = true;
@@ -354,7 +354,7 @@ public class movetarget : MonoBehaviour
 					
 				}
 
-		if (Input.GetKeyUp(KeyCode.Mouse1))
+		if (Input.GetKeyUp(KeyCode.Mouse0))
 		{
 			// Returns to idle 0.15 s after release so a short tap still shows the shoot pose.
 			Invoke ("AtesDur" , 0.15F);

@@ -8,15 +8,15 @@ using System.IO;
 
 namespace UnityEngine
 {
-    public enum KeyCode { E, Escape, Mouse1 }
+    public enum KeyCode { E, Escape, Mouse0 }
 
     public static class Input
     {
         public static Vector3 mousePosition;
-        // Keys by their Unity names ("e", "escape", "mouse 1", "p"): pressed, held, released.
+        // Keys by their Unity names ("e", "escape", "mouse 0", "p"): pressed, held, released.
         public static HashSet<string> down = new HashSet<string>(), held = new HashSet<string>(), up = new HashSet<string>();
 
-        static string Name(KeyCode key) { return key == KeyCode.Mouse1 ? "mouse 1" : key.ToString().ToLower(); }
+        static string Name(KeyCode key) { return key == KeyCode.Mouse0 ? "mouse 0" : key.ToString().ToLower(); }
 
         public static bool GetKeyDown(string name) { return down.Contains(name); }
         public static bool GetKeyDown(KeyCode key) { return down.Contains(Name(key)); }
