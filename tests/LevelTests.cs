@@ -104,15 +104,16 @@ public class LevelTests
     }
 
     [Fact]
-    public void AKillCounterAt33CountsNothing()
+    public void AKillCounterAt33CountsNothingButTheZombieDiesOnce()
     {
         Game.Enter("Kasli", 1);
+        DeathCounter.onay = 1;
         DeathCounter.deathCount = 33;
-        Game.Run("tap Zombi2", "tap Zombi2", "tap Zombi2", "tap Zombi2", "wait 1.5");
-        Assert.True(Health("Zombi2") <= 0);
+        Game.Kill("Zombi2");
+        Game.Run("wait 0.5");
         Assert.Equal(33, DeathCounter.deathCount);
         Assert.Equal(0, DeathCounterLVL2.deathCount);
-        Assert.NotNull(Game.Find("Zombi2"));
+        Assert.Equal(2, movetarget.money);
     }
 
     // One level for each kill counter, and Level_13, the first that counts on another's.
@@ -146,6 +147,19 @@ public class LevelTests
     }
 
     [Fact]
+    public void TwoKillsInOneFrameStillSpawnTheWave()
+    {
+        Game.Enter("Kasli", 1);
+        DeathCounter.onay = 1;
+        Game.Kill("Zombi2");
+        Game.Find("Zombi3").GetComponent<health>().enemyHealth = 0;
+        Game.Find("Zombi4").GetComponent<health>().enemyHealth = 0;
+        Game.Run("wait 0.1");
+        Assert.Equal(3, DeathCounter.deathCount);
+        Assert.NotNull(Game.Find("dusman2(Clone)"));
+    }
+
+    [Fact]
     public void TheComboKillPays50Once()
     {
         Game.Enter("Kasli", 1);
@@ -163,13 +177,15 @@ public class LevelTests
     public void BloodFlashesAtHealthStepsAndBelowZeroTheLevelFails()
     {
         Game.Enter("Sisman", 1);
+        health.guardaktif = true;
         movetarget.playerHealth = 9500;
         Game.Run("wait 0.01");
         Assert.NotNull(Game.Find("blood"));
         Assert.Equal(2, Game.Anim("Sisman").GetInteger("stateID"));
-        movetarget.playerHealth = 9499;
         Game.Run("wait 0.5");
+        Assert.Equal(9500, movetarget.playerHealth);
         Assert.Null(Game.Find("blood"));
+        Assert.Equal(1, Game.Anim("Sisman").GetInteger("stateID"));
         movetarget.playerHealth = 0;
         Game.Run("wait 0.01");
         Assert.False(Game.Anim("Result").GetBool("Fail"));
@@ -201,9 +217,18 @@ public class LevelTests
         Assert.True(health.guardaktif);
         Assert.True(Game.Find("kalkan").GetComponent<ParticleSystem>().isPlaying);
         int guarded = movetarget.playerHealth;
-        Game.Run("wait 10");
-        Assert.Equal(guarded, movetarget.playerHealth);
         Game.Run("wait 5");
+        Transform player = Game.Find("Player").transform;
+        Vector3 at = player.position;
+        player.position = new Vector3(0, 0, -20);
+        Game.Run("wait 0.02");
+        player.position = Game.Find("kalkan").transform.position;
+        Game.Run("wait 0.02");
+        player.position = at;
+        Game.Run("wait 10");
+        Assert.True(health.guardaktif);
+        Assert.Equal(guarded, movetarget.playerHealth);
+        Game.Run("wait 6");
         Assert.False(health.guardaktif);
         Game.Run("wait 3");
         Assert.True(movetarget.playerHealth < guarded);
