@@ -96,8 +96,8 @@ public class DeathCounterLVL10 : MonoBehaviour {
 		
 		
 		
-		// Triggers run two kills apart with uretimstop equal to deathCount/2 + 1, e.g. 24 kills
-		// with 13.
+		// Triggers run two kills apart, each at its kill count or past it, with uretimstop at
+		// count/2 + 1, e.g. 24 kills with 13.
 		if (deathCount >= 2 && harekethazir == 0 && uretimstop == 2) {
 			SpawnManager.birinci = false;
 			SpawnManager.ikinci = true;

@@ -120,8 +120,8 @@ public class DeathCounterLVL11 : MonoBehaviour {
 		
 		
 		
-		// Each step needs uretimstop equal to deathCount / 2 + 1, e.g. 5 at 8 kills, so the steps
-		// run once each, in order.
+		// Each step needs its kill count, reached or passed, and uretimstop at count / 2 + 1, e.g.
+		// 5 at 8 kills, so the steps run once each, in order.
 		if (deathCount >= 2 && harekethazir == 0 && uretimstop == 2){
 			
 			SpawnManager.birinci = false;
