@@ -1933,14 +1933,11 @@ public class menu_control : MonoBehaviour
     /// </summary>
     public void Silah1Buy()
 	{
-		// "h" is always true, so "== h" just tests the selected flag. The non-short-circuit "&"
-		// makes no difference because both sides are plain fields.
-		bool h = true;
-
+		// The non-short-circuit "&" makes no difference because both sides are plain fields.
 		audio.PlayOneShot(buttonclick, 0.7f);
         // Only the slot marked by the last weapon button press matches here. If no slot has been
         // picked for this character, none of the blocks run, apart from the click sound.
-        if (guncel == 1 & kadinsilah1secili == h)
+        if (guncel == 1 & kadinsilah1secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -1969,7 +1966,7 @@ public class menu_control : MonoBehaviour
 
             }
         }
-        if (guncel == 1 & kadinsilah2secili == h)
+        if (guncel == 1 & kadinsilah2secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -1994,7 +1991,7 @@ public class menu_control : MonoBehaviour
 
             }
         }
-        if (guncel == 1 & kadinsilah3secili == h)
+        if (guncel == 1 & kadinsilah3secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -2019,7 +2016,7 @@ public class menu_control : MonoBehaviour
 
             }
         }
-        if (guncel == 1 & kadinsilah4secili == h)
+        if (guncel == 1 & kadinsilah4secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -2044,7 +2041,7 @@ public class menu_control : MonoBehaviour
 
             }
         }
-        if (guncel == 1 & kadinsilah5secili == h)
+        if (guncel == 1 & kadinsilah5secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -2069,7 +2066,7 @@ public class menu_control : MonoBehaviour
 
             }
         }
-        if (guncel == 1 & kadinsilah6secili == h)
+        if (guncel == 1 & kadinsilah6secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -2094,7 +2091,7 @@ public class menu_control : MonoBehaviour
 
             }
         }
-        if (guncel == 1 & kadinsilah7secili == h)
+        if (guncel == 1 & kadinsilah7secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -2119,7 +2116,7 @@ public class menu_control : MonoBehaviour
 
             }
         }
-        if (guncel == 1 & kadinsilah8secili == h)
+        if (guncel == 1 & kadinsilah8secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -2144,7 +2141,7 @@ public class menu_control : MonoBehaviour
 
             }
         }
-        if (guncel == 1 & kadinsilah9secili == h)
+        if (guncel == 1 & kadinsilah9secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -2169,7 +2166,7 @@ public class menu_control : MonoBehaviour
 
             }
         }
-        if (guncel == 1 & kadinsilah10secili == h)
+        if (guncel == 1 & kadinsilah10secili)
         {
             para = PlayerPrefs.GetInt("genelmoney");
             if (para > 250)
@@ -2200,10 +2197,9 @@ public class menu_control : MonoBehaviour
 	/// The price and rules are the same as in Silah1Buy.
 	/// </summary>
 	public void Silah2Buy()
-	{bool h = true;
-
+	{
 		audio.PlayOneShot(buttonclick, 0.7f);
-		if (guncel == 3 & kizsilah1secili == h)
+		if (guncel == 3 & kizsilah1secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2228,7 +2224,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 3 & kizsilah2secili == h)
+		if (guncel == 3 & kizsilah2secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2253,7 +2249,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 3 & kizsilah3secili == h)
+		if (guncel == 3 & kizsilah3secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2278,7 +2274,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 3 & kizsilah4secili == h)
+		if (guncel == 3 & kizsilah4secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2303,7 +2299,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 3 & kizsilah5secili == h)
+		if (guncel == 3 & kizsilah5secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2328,7 +2324,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 3 & kizsilah6secili == h)
+		if (guncel == 3 & kizsilah6secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2353,7 +2349,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 3 & kizsilah7secili == h)
+		if (guncel == 3 & kizsilah7secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2378,7 +2374,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 3 & kizsilah8secili == h)
+		if (guncel == 3 & kizsilah8secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2403,7 +2399,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 3 & kizsilah9secili == h)
+		if (guncel == 3 & kizsilah9secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2428,7 +2424,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 3 & kizsilah10secili == h)
+		if (guncel == 3 & kizsilah10secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2459,9 +2455,8 @@ public class menu_control : MonoBehaviour
 	/// </summary>
 	public void Silah3Buy()
 	{
-		bool h = true;
 		audio.PlayOneShot(buttonclick, 0.7f);
-		if (guncel == 2 & gencsilah1secili == h)
+		if (guncel == 2 & gencsilah1secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2486,7 +2481,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 2 & gencsilah2secili == h)
+		if (guncel == 2 & gencsilah2secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2511,7 +2506,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 2 & gencsilah3secili == h)
+		if (guncel == 2 & gencsilah3secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2536,7 +2531,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 2 & gencsilah4secili == h)
+		if (guncel == 2 & gencsilah4secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2561,7 +2556,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 2 & gencsilah5secili == h)
+		if (guncel == 2 & gencsilah5secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2586,7 +2581,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 2 & gencsilah6secili == h)
+		if (guncel == 2 & gencsilah6secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2611,7 +2606,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 2 & gencsilah7secili == h)
+		if (guncel == 2 & gencsilah7secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2636,7 +2631,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 2 & gencsilah8secili == h)
+		if (guncel == 2 & gencsilah8secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2661,7 +2656,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 2 & gencsilah9secili == h)
+		if (guncel == 2 & gencsilah9secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2687,7 +2682,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 2 & gencsilah10secili == h)
+		if (guncel == 2 & gencsilah10secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2718,9 +2713,8 @@ public class menu_control : MonoBehaviour
 	/// </summary>
 	public void Silah4Buy()
 	{
-		bool h = true;
 		audio.PlayOneShot(buttonclick, 0.7f);
-		if (guncel == 5 & kaslisilah1secili == h)
+		if (guncel == 5 & kaslisilah1secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2745,7 +2739,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 5 & kaslisilah2secili == h)
+		if (guncel == 5 & kaslisilah2secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2770,7 +2764,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 5 & kaslisilah3secili == h)
+		if (guncel == 5 & kaslisilah3secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2795,7 +2789,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 5 & kaslisilah4secili == h)
+		if (guncel == 5 & kaslisilah4secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2820,7 +2814,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 5 & kaslisilah5secili == h)
+		if (guncel == 5 & kaslisilah5secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2845,7 +2839,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 5 & kaslisilah6secili == h)
+		if (guncel == 5 & kaslisilah6secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2870,7 +2864,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 5 & kaslisilah7secili == h)
+		if (guncel == 5 & kaslisilah7secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2895,7 +2889,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 5 & kaslisilah8secili == h)
+		if (guncel == 5 & kaslisilah8secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2920,7 +2914,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 5 & kaslisilah9secili == h)
+		if (guncel == 5 & kaslisilah9secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2945,7 +2939,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 5 & kaslisilah10secili == h)
+		if (guncel == 5 & kaslisilah10secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -2976,9 +2970,8 @@ public class menu_control : MonoBehaviour
 	/// </summary>
 	public void Silah5Buy()
 	{
-		bool h = true;
 		audio.PlayOneShot(buttonclick, 0.7f);
-		if (guncel == 4 & sismansilah1secili == h)
+		if (guncel == 4 & sismansilah1secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -3003,7 +2996,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 4 & sismansilah2secili == h)
+		if (guncel == 4 & sismansilah2secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -3028,7 +3021,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 4 & sismansilah3secili == h)
+		if (guncel == 4 & sismansilah3secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -3053,7 +3046,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 4 & sismansilah4secili == h)
+		if (guncel == 4 & sismansilah4secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -3078,7 +3071,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 4 & sismansilah5secili == h)
+		if (guncel == 4 & sismansilah5secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -3103,7 +3096,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 4 & sismansilah6secili == h)
+		if (guncel == 4 & sismansilah6secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -3128,7 +3121,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 4 & sismansilah7secili == h)
+		if (guncel == 4 & sismansilah7secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -3153,7 +3146,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 4 & sismansilah8secili == h)
+		if (guncel == 4 & sismansilah8secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -3178,7 +3171,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 4 & sismansilah9secili == h)
+		if (guncel == 4 & sismansilah9secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
@@ -3203,7 +3196,7 @@ public class menu_control : MonoBehaviour
 
 			}
 		}
-		if (guncel == 4 & sismansilah10secili == h)
+		if (guncel == 4 & sismansilah10secili)
 		{
 			para = PlayerPrefs.GetInt("genelmoney");
 			if (para > 250)
