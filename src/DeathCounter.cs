@@ -57,20 +57,20 @@ public class DeathCounter : MonoBehaviour {
 		// Flags set by the checks below spawn one frame later; each uretimstop increment disarms
 		// the check that set them.
 		if (dusmanuret) {
-			GameObject dusman09 = Instantiate(dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman2, dusman2.transform.position, transform.rotation);
 				dusmanuret = false;
 			uretimstop++;
 		}
 
 		if (dusmanuret2) {
-			GameObject dusmana = Instantiate(dusman3, dusman3.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman3, dusman3.transform.position, transform.rotation);
 			dusmanuret2 = false;
 			harekethazir = 0;
 			uretimstop++;
 		}
 
 		if (dusmanuret3) {
-			GameObject dusmanb = Instantiate(dusman4, dusman4.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman4, dusman4.transform.position, transform.rotation);
 			dusmanuret3 = false;
 			harekethazir = 0;
 			uretimstop++;
@@ -138,7 +138,7 @@ public class DeathCounter : MonoBehaviour {
 	}
 
 	void DusmanUret() {
-		GameObject dusman09 = Instantiate(dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+		Instantiate(dusman2, dusman2.transform.position, transform.rotation);
 			// Drops pending calls to this method, then AdamCagir runs 5 seconds later.
 			CancelInvoke("DusmanUret");
 			Invoke ("AdamCagir", 5f);

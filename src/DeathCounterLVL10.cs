@@ -58,20 +58,20 @@ public class DeathCounterLVL10 : MonoBehaviour {
 		// Spawns happen the frame after a flag is set; each adds one to uretimstop, which disarms
 		// its trigger.
 		if (dusmanuret) {
-			GameObject dusman09 = Instantiate(dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman2, dusman2.transform.position, transform.rotation);
 			dusmanuret = false;
 			uretimstop++;
 		}
 		
 		if (dusmanuret2) {
-			GameObject dusmana = Instantiate(dusman3, dusman3.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman3, dusman3.transform.position, transform.rotation);
 			dusmanuret2 = false;
 			harekethazir = 0;
 			uretimstop++;
 		}
 		
 		if (dusmanuret3) {
-			GameObject dusmanb = Instantiate(dusman4, dusman4.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman4, dusman4.transform.position, transform.rotation);
 			dusmanuret3 = false;
 			harekethazir = 0;
 			uretimstop++;
@@ -79,7 +79,7 @@ public class DeathCounterLVL10 : MonoBehaviour {
 
 		// Fourth wave uses dusman5 and is first armed at 24 kills.
 		if (dusmanuret4) {
-			GameObject dusmanb = Instantiate(dusman5, dusman5.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman5, dusman5.transform.position, transform.rotation);
 			dusmanuret4 = false;
 			harekethazir = 0;
 			uretimstop++;
@@ -180,7 +180,7 @@ public class DeathCounterLVL10 : MonoBehaviour {
 	/// CancelInvoke drops pending calls to this method, then AdamCagir runs 5 seconds later.
 	/// </summary>
 	void DusmanUret() {
-		GameObject dusman09 = Instantiate(dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+		Instantiate(dusman2, dusman2.transform.position, transform.rotation);
 		CancelInvoke("DusmanUret");
 		Invoke ("AdamCagir", 5f);
 	}

@@ -68,7 +68,7 @@ public class DeathCounterLVL13 : MonoBehaviour {
 		// so the step does not set its flag again.
 		if(dusmanuret){
 			
-			GameObject enemy = Instantiate(dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman2, dusman2.transform.position, transform.rotation);
 			
 			
 			dusmanuret = false;
@@ -78,7 +78,7 @@ public class DeathCounterLVL13 : MonoBehaviour {
 		
 		if(dusmanuret2){
 			
-			GameObject enemy = Instantiate(dusman3, dusman3.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman3, dusman3.transform.position, transform.rotation);
 			
 			dusmanuret2 = false;
 			harekethazir = 0;
@@ -88,7 +88,7 @@ public class DeathCounterLVL13 : MonoBehaviour {
 		
 		if(dusmanuret3){
 			
-			GameObject enemy = Instantiate(dusman4, dusman4.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman4, dusman4.transform.position, transform.rotation);
 			
 			dusmanuret3 = false;
 			harekethazir = 0;
@@ -98,7 +98,7 @@ public class DeathCounterLVL13 : MonoBehaviour {
 		
 		if(dusmanuret4){
 			
-			GameObject enemy = Instantiate(dusman5, dusman5.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman5, dusman5.transform.position, transform.rotation);
 			
 			dusmanuret4 = false;
 			harekethazir = 0;
@@ -232,7 +232,7 @@ public class DeathCounterLVL13 : MonoBehaviour {
 	void DusmanUret()
 	{
 		
-		GameObject enemy = Instantiate(dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+		Instantiate(dusman2, dusman2.transform.position, transform.rotation);
 		CancelInvoke("DusmanUret");
 		Invoke("AdamCagir", 5f);
 		

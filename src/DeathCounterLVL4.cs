@@ -66,7 +66,7 @@ public class DeathCounterLVL4 : MonoBehaviour {
 		// so the step does not set its flag again.
 		if(dusmanuret){
 			
-			GameObject enemy = Instantiate(dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman2, dusman2.transform.position, transform.rotation);
 			
 			
 				dusmanuret = false;
@@ -76,7 +76,7 @@ public class DeathCounterLVL4 : MonoBehaviour {
 		
 		if(dusmanuret2){
 			
-			GameObject enemy = Instantiate(dusman3, dusman3.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman3, dusman3.transform.position, transform.rotation);
 			
 			
 			dusmanuret2 = false;
@@ -87,7 +87,7 @@ public class DeathCounterLVL4 : MonoBehaviour {
 		
 		if(dusmanuret3){
 			
-			GameObject enemy = Instantiate(dusman4, dusman4.transform.position, transform.rotation) as GameObject;
+			Instantiate(dusman4, dusman4.transform.position, transform.rotation);
 			
 			
 			dusmanuret3 = false;
@@ -197,7 +197,7 @@ public class DeathCounterLVL4 : MonoBehaviour {
 	void DusmanUret()
 	{
 		
-		GameObject enemy = Instantiate(dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+		Instantiate(dusman2, dusman2.transform.position, transform.rotation);
 		CancelInvoke("DusmanUret");
 		Invoke("AdamCagir", 5f);
 		

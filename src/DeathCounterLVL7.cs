@@ -53,25 +53,25 @@ public class DeathCounterLVL7 : MonoBehaviour {
 		// Flags set by the threshold checks below are consumed here on the next frame.
 		// Incrementing uretimstop is what stops that threshold from matching again.
 		if (dusmanuret) {
-			GameObject KESOINTB = Instantiate (dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+			Instantiate (dusman2, dusman2.transform.position, transform.rotation);
 			dusmanuret = false;
 			uretimstop = uretimstop + 1;
 		}
 		if (dusmanuret2) {
-			GameObject KESOINTB = Instantiate (dusman3, dusman3.transform.position, transform.rotation) as GameObject;
+			Instantiate (dusman3, dusman3.transform.position, transform.rotation);
 			dusmanuret2 = false;
 			harekethazir = 0;
 			uretimstop = uretimstop + 1;
 		}
 		if (dusmanuret3) {
-			GameObject KESOINTB = Instantiate (dusman4, dusman4.transform.position, transform.rotation) as GameObject;
+			Instantiate (dusman4, dusman4.transform.position, transform.rotation);
 			dusmanuret3 = false;
 			harekethazir = 0;
 			uretimstop = uretimstop + 1;
 		}
 
 		if (dusmanuret4) {
-			GameObject KESOINTB = Instantiate (dusman5, dusman5.transform.position, transform.rotation) as GameObject;
+			Instantiate (dusman5, dusman5.transform.position, transform.rotation);
 			dusmanuret4 = false;
 			harekethazir = 0;
 			uretimstop = uretimstop + 1;
@@ -191,7 +191,7 @@ public class DeathCounterLVL7 : MonoBehaviour {
 	
 	void DusmanUret()
 	{
-		GameObject KESOINTB = Instantiate(dusman2, dusman2.transform.position, transform.rotation) as GameObject;
+		Instantiate(dusman2, dusman2.transform.position, transform.rotation);
 		// Cancels any pending repeats of this method before scheduling AdamCagir 5 s later.
 		CancelInvoke("DusmanUret");
 		Invoke("AdamCagir",5f);
