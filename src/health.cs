@@ -162,10 +162,10 @@ public class health : MonoBehaviour
 	    
 		movetarget.money += 2;
 		// GetInt returns 0 when the key is absent, so the first kill stores 2.
-		var gint = PlayerPrefs.GetInt("genelmoney");
+		var genelpara = PlayerPrefs.GetInt("genelmoney");
 		// The persisted total and movetarget.money are both raised by 2, so they grow in step per
 		// kill.
-		PlayerPrefs.SetInt("genelmoney", gint + 2);
+		PlayerPrefs.SetInt("genelmoney", genelpara + 2);
 		
 		
 
@@ -1021,10 +1021,9 @@ public class health : MonoBehaviour
 		}
 	void YeniUret()
            {
-           // Quaternion.Euler(0,0,0) is the identity rotation, so each projectile spawns unrotated
-           // whatever the enemy's facing. The "as" cast needs the bullet prefab field to be
-           // assigned a Rigidbody.
-           var newBullet = Instantiate(bullet, atesyeri.transform.position, Quaternion.Euler(new Vector3(0, 0, 0))) as Rigidbody;
+           // Each projectile spawns unrotated whatever the enemy's facing. The "as" cast needs the
+           // bullet prefab field to be assigned a Rigidbody.
+           var newBullet = Instantiate(bullet, atesyeri.transform.position, Quaternion.identity) as Rigidbody;
            // The speed is constant and independent of distance. An offset of (3,0,4) normalises to
            // (0.6,0,0.8), and × 20 gives a velocity of (12,0,16).
            newBullet.velocity = (player.transform.position-atesyeri.transform.position).normalized * speedBullet;

@@ -101,8 +101,8 @@ public class movetarget : MonoBehaviour
 		// Resets only the per-run counter; the saved total in "genelmoney" is kept.
 		money = 0;
 		resultanim = result.GetComponent<Animator> ();
-		// Missing key gives 0, which matches no branch, leaving player null and making line 288
-		// throw.
+		// Missing key gives 0, which matches no branch, leaving player null and making the
+		// GetComponent call below throw.
 		karaktersecim = PlayerPrefs.GetInt ("karaktersecim");
 		if (karaktersecim == 1) {
 
@@ -228,7 +228,7 @@ public class movetarget : MonoBehaviour
 		if (yuru == true && varisno == 1 ) {
 						dur = false;
 			anim.SetInteger("stateID",1);
-			player.transform.localRotation = Quaternion.Euler(0,0,0);
+			player.transform.localRotation = Quaternion.identity;
 			Vector3 lookAtGoal = new Vector3(varis1.position.x, varis1.position.y, varis1.position.z);
 			
 			Quaternion lookRotation = Quaternion.LookRotation(lookAtGoal-transform.position);
@@ -240,7 +240,7 @@ public class movetarget : MonoBehaviour
 		if (yuru == true && varisno == 2 ) {
 						dur = false;
 			anim.SetInteger("stateID",1);
-			player.transform.localRotation = Quaternion.Euler(0,0,0);
+			player.transform.localRotation = Quaternion.identity;
 			Vector3 lookAtGoal = new Vector3(varis2.position.x, varis2.position.y, varis2.position.z);
 			
 			Quaternion lookRotation = Quaternion.LookRotation(lookAtGoal-transform.position);
@@ -252,7 +252,7 @@ public class movetarget : MonoBehaviour
 		if (yuru == true && varisno == 3 ) {
 						dur = false;
 			anim.SetInteger("stateID",1);
-			player.transform.localRotation = Quaternion.Euler(0,0,0);
+			player.transform.localRotation = Quaternion.identity;
 			Vector3 lookAtGoal = new Vector3(varis3.position.x, varis3.position.y, varis3.position.z);
 			
 			Quaternion lookRotation = Quaternion.LookRotation(lookAtGoal-transform.position);
@@ -263,7 +263,7 @@ public class movetarget : MonoBehaviour
 		if (yuru == true && varisno == 4 ) {
 						dur = false;
 			anim.SetInteger("stateID",1);
-			player.transform.localRotation = Quaternion.Euler(0,0,0);
+			player.transform.localRotation = Quaternion.identity;
 			Vector3 lookAtGoal = new Vector3(varis4.position.x, varis4.position.y, varis4.position.z);
 			
 			Quaternion lookRotation = Quaternion.LookRotation(lookAtGoal-transform.position);
