@@ -12,6 +12,6 @@ public class playersite : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		gameObject.transform.Rotate(Vector3.up * (float)rotate);
+		gameObject.transform.Rotate(Vector3.up * rotate);
 	}
 }

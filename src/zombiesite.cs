@@ -11,6 +11,6 @@ public class zombiesite : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// Turns one degree per frame per unit, so 60 fps gives 60 degrees a second.
-		gameObject.transform.Rotate(Vector3.up * (float)rotate);
+		gameObject.transform.Rotate(Vector3.up * rotate);
 	}
 }
