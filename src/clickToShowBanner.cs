@@ -2,15 +2,15 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public class clickToShowBanner : MonoBehaviour {
-	private AdmobVNTIS x;
+	private AdmobVNTIS admob;
 
 	// Use this for initialization
 	void Start () {
-		x = (AdmobVNTIS)GameObject.Find ("AdmobVNTISObject").GetComponent("AdmobVNTIS");
+		admob = (AdmobVNTIS)GameObject.Find ("AdmobVNTISObject").GetComponent("AdmobVNTIS");
 	}
 	
 	void OnMouseDown() {
-		x.showBanner ();
+		admob.showBanner ();
         // Prints 0.3 of screen width and height, e.g. 324 for 1080 pixels.
         guiText.text = 0.3 * Screen.width + " " + 0.3 * Screen.height;
 	}

@@ -2,15 +2,15 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public class clickToShowMargin : MonoBehaviour {
-	private AdmobVNTIS x;
+	private AdmobVNTIS admob;
 	
 	// Use this for initialization
 	void Start () {
-		x = (AdmobVNTIS)GameObject.Find ("AdmobVNTISObject").GetComponent("AdmobVNTIS");
+		admob = (AdmobVNTIS)GameObject.Find ("AdmobVNTISObject").GetComponent("AdmobVNTIS");
 	}
 	
 	void OnMouseDown () {
 		// Uses the same 0.3 factor the show-banner button prints against screen size.
-		x.setMargins(0.3f, 0.3f);
+		admob.setMargins(0.3f, 0.3f);
     }
 }

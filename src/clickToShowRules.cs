@@ -3,11 +3,11 @@ using UnityEngine.UI;
 
 public class clickToShowRules : MonoBehaviour {
 
-	private AdmobVNTIS x;
+	private AdmobVNTIS admob;
 
 	// Use this for initialization
 	void Start () {
-		x = (AdmobVNTIS)GameObject.Find ("AdmobVNTISObject").GetComponent("AdmobVNTIS");
+		admob = (AdmobVNTIS)GameObject.Find ("AdmobVNTISObject").GetComponent("AdmobVNTIS");
 	}
 	
 	void OnMouseDown() {
@@ -16,6 +16,6 @@ public class clickToShowRules : MonoBehaviour {
         AdmobVNTIS.Rules[] r = new AdmobVNTIS.Rules[2];
 		r[0] = AdmobVNTIS.Rules.ALIGN_PARENT_LEFT;
 		r[1] = AdmobVNTIS.Rules.CENTER_VERTICAL;
-		x.setRules (r, 2);
+		admob.setRules (r, 2);
     }
 }
