@@ -12,8 +12,8 @@ public class healthTxt : MonoBehaviour
 	// Update is called once per frame
     void Update()
     {
-        // Shows playerHealth divided by 100; if playerHealth is an integer type the division
-        // truncates, so 250 displays as 2.
+        // Shows playerHealth divided by 100; playerHealth is an int, so the division truncates
+        // and 250 displays as 2.
         enerji.text = "" + movetarget.playerHealth/100;
     }
 }
