@@ -65,7 +65,7 @@ public class movetarget : MonoBehaviour
 	public ParticleSystem patlama; //silah
 	public ParticleSystem kombo; //kombo
 	public ParticleSystem para; //para
-	public ParticleSystem zombipatlama; ///düþman öldürme
+	public ParticleSystem zombipatlama; ///düşman öldürme
 	public ParticleSystem attacks;
 	public  AudioClip impact;
 	public bool sescal;
